@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.PointOfSales.v0102;
@@ -153,5 +155,22 @@ public class ServiceContractTests
         Assert.Throws<InvalidProtocolBufferException>(() => add.InputType.Parser.ParseFrom(new byte[] { 0x00 }));
         Assert.Throws<InvalidProtocolBufferException>(() => add.InputType.Parser.ParseFrom(new byte[] { 0x0A, 0x05, 0x6C }));
         Assert.Throws<InvalidProtocolBufferException>(() => add.InputType.Parser.ParseJson("{ \"PosSessionLogId\": \"log-1\", \"Waiter\": \"Ann\" }"));
+    }
+
+    [Fact]
+    public void LibraryRebuildsFromScratch()
+    {
+        var directory = new DirectoryInfo(AppContext.BaseDirectory);
+        while (!File.Exists(Path.Combine(directory.FullName, "src", "App.Grpc.Protobuf.csproj")))
+        {
+            directory = directory.Parent!;
+        }
+        var project = Path.Combine(directory.FullName, "src", "App.Grpc.Protobuf.csproj");
+
+        using var build = Process.Start(new ProcessStartInfo("dotnet") { ArgumentList = { "build", project, "--no-incremental", "--no-restore" }, RedirectStandardOutput = true })!;
+        var output = build.StandardOutput.ReadToEnd();
+        build.WaitForExit();
+
+        Assert.True(build.ExitCode == 0, output);
     }
 }
