@@ -6,7 +6,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PointOfSales.v0102 {
 
-  /// <summary>Holder for reflection information generated from api/pointofsales/v0102/src/gpb/possessionlogs-v0102.proto</summary>
+  /// <summary>Holder for reflection information generated from api/pointofsales/v0102/possessionlogs-v0102.proto</summary>
   public static class PossessionlogsV0102Reflection {
     #region Descriptor
 
