@@ -7,7 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PointOfSales.v0102.DTO {
 
-  #region Messages
   /// <summary>Holder for reflection information generated from api/pointofsales/v0102/possessions-v0102-dto.proto</summary>
   public static partial class PossessionsV0102DtoReflection {
 
@@ -177,8 +176,6 @@ namespace App.Grpc.Protobuf.PointOfSales.v0102.DTO {
     #endregion
 
   }
-  #endregion
-
 }
 
 #endregion Designer generated code
